@@ -11,6 +11,32 @@ namespace EvtaDor.BizPeri.Client.WinUI
 	public partial class FrmCustomerRegInfoSearch : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Panel panel1;
+		private Infoking.BizPeri.Windows.Control.IKGradualLabel lbTitle;
+		private Infoking.Common.Windows.Control.IKButton btnClear;
+		private Infoking.Common.Windows.Control.IKButton btnSearch;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtEnd;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel8;
+		private Infoking.Common.Windows.Control.IKDateTimePicker dtStart;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel7;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbProduct2;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbProduct1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel4;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel6;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbCustomerNo2;
+		private Infoking.BizPeri.Windows.Control.IKTextButton tbCustomerNo1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel2;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel3;
+		private Infoking.BizPeri.Windows.Control.IKTextButton txtBillNo2;
+		private Infoking.BizPeri.Windows.Control.IKTextButton txtBillNo1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel1;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel5;
+		private Infoking.BizPeri.Windows.Control.IKExtendGrid dgProduct;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbMaterial;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel9;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel10;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbManuMethod;
+		private Infoking.Common.Windows.Control.IKLabel ikLabel11;
+		private Infoking.BizPeri.Windows.Control.IKComboBoxEx cbProcess;
 		private System.Windows.Forms.DataGridTableStyle dataGridTableStyle1;
 		/// <summary>
 		/// Display order follows the AddRange call in InitializeComponent, not these numbers: 1 to
