@@ -474,7 +474,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
             this.dataGridTextBoxColumn4.FormatInfo = null;
             this.dataGridTextBoxColumn4.HeaderText = "单价";
             this.dataGridTextBoxColumn4.ReadOnly = true;
-            this.dataGridTextBoxColumn4.Width = 28;
+            this.dataGridTextBoxColumn4.Width = 75;
             // 
             // dataGridTextBoxColumn5
             // 

@@ -58,6 +58,8 @@ namespace EvtaDor.BizPeri.Client.WinUI.Tests
 				{
 					Assert.Equal(HorizontalAlignment.Right, column.Alignment);
 					Assert.Equal("F2", column.Format);
+					foreach (string text in new[] { column.HeaderText, 1234.5m.ToString(column.Format) })
+						Assert.True(TextRenderer.MeasureText(text, grid.Font).Width <= column.Width, text);
 				}
 			}
 		}
